@@ -1,0 +1,4 @@
+public class GameManager : CustomUnitySingletonPersistent<GameManager> {
+	public bool isTest;
+	public string bundleId = "com.gamesgraphicsmedia.game";
+}
