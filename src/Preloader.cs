@@ -9,7 +9,7 @@ public class Preloader : MonoBehaviour {
 		animationObject.GetComponent<FramesAnimation>().play(true,()=>{
 			// Starts when the frame animation completes; the scene loads after this tween.
 			animationObject.playTween(true,(a)=>{
-				CustomUnitySingletonPersistent<TransitionManager>.Instance.navigateToScene("GameScene");
+				TransitionManager.Instance.navigateToScene("GameScene");
 			});
 		});
 	}

@@ -7,7 +7,7 @@ public class Preloader1 : MonoBehaviour {
 	private void Start(){
 		// GameScene loads only after the logo tween's completion callback fires.
 		logo.playTween(true,(a)=>{
-			CustomUnitySingletonPersistent<TransitionManager>.Instance.navigateToScene("GameScene");
+			TransitionManager.Instance.navigateToScene("GameScene");
 		});
 	}
 }

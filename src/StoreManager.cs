@@ -10,7 +10,7 @@ public class StoreManager : CustomUnitySingletonPersistent<StoreManager>
 	{
 		base.CustomAwake ();
 		storeUtil.initialize ();
-		DiamondsPacksName = CustomUnitySingletonPersistent<GameManager>.Instance.bundleId + ".diamond";
+		DiamondsPacksName = GameManager.Instance.bundleId + ".diamond";
 	}
 
 	public void onTransactionsRestored(bool result)
@@ -21,15 +21,15 @@ public class StoreManager : CustomUnitySingletonPersistent<StoreManager>
 
 	public void buyDiamondPack(int index,int value)
 	{
-		CustomUnitySingletonPersistent<AnalyticsManager>.Instance.SendEventHit ("HitPurchaseHitDiamonds", "HitPurchaseHitDiamonds" + value, "HitPurchaseHitDiamonds" + value, 1);
+		AnalyticsManager.Instance.SendEventHit ("HitPurchaseHitDiamonds", "HitPurchaseHitDiamonds" + value, "HitPurchaseHitDiamonds" + value, 1);
 		storeUtil.initiatePurchaseAction (DiamondsPacksName + index, delegate(PurchasableItem purchasableItem) {
-			CustomUnitySingletonPersistent<AnalyticsManager>.Instance.Transaction("PurchaseCoins",purchasableItem.priceInLocalCurrency, purchasableItem.isoCurrencySymbol , 0f, 0f);
-			CustomUnitySingletonPersistent<DataManager>.Instance.persistentObject.diamonds += value;
-			CustomUnitySingletonPersistent<DataManager>.Instance.onPurchase ();
-			CustomUnitySingletonPersistent<DataManager>.Instance.persistentObject.isShowingAds = false;
+			AnalyticsManager.Instance.Transaction("PurchaseCoins",purchasableItem.priceInLocalCurrency, purchasableItem.isoCurrencySymbol , 0f, 0f);
+			DataManager.Instance.persistentObject.diamonds += value;
+			DataManager.Instance.onPurchase ();
+			DataManager.Instance.persistentObject.isShowingAds = false;
 		}, delegate(PurchasableItem a) 
 		{
-			CustomUnitySingleton<UserInterface>.Instance.goToPanel (CustomUnitySingleton<UserInterface>.Instance.failedTransaction);
+			UserInterface.Instance.goToPanel (UserInterface.Instance.failedTransaction);
 		}, null, null);
 	}
 }
